@@ -86,6 +86,7 @@ start)
     serve 8080 finance
     echo "The site runs at:"
     echo "  http://127.0.0.1:8080/FinanceMod/AllotUpdateBatch.aspx"
+    echo "  http://127.0.0.1:8080/FinanceMod/FinanceTrialBalance.aspx"
     echo "Press Ctrl+C to stop."
     wait
     ;;

@@ -863,7 +863,7 @@ namespace ASP {
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void @__BuildControlTree(financemod_financetrialbalance_aspx @__ctrl) {
             @__ctrl.Title = "";
-            @__ctrl.MasterPageFile = "~/Financemod/FinanceSubSiteMaster.master";
+            @__ctrl.MasterPageFile = "~/FinanceMod/FinanceSubSiteMaster.master";
             @__ctrl.EnableEventValidation = false;
             @__ctrl.MaintainScrollPositionOnPostBack = true;
             this.InitializeCulture();

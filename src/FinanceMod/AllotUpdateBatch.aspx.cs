@@ -62,11 +62,6 @@ public partial class AllotUpdateBatch : System.Web.UI.Page
         get { return txtroll.Text.Split(',').Select(a => a.Trim()).Where(a => a != "").ToArray(); }
     }
 
-    void Alert(string message)
-    {
-        ScriptManager.RegisterStartupScript(this, GetType(), "alert", "alert('" + HttpUtility.JavaScriptStringEncode(message) + "');", true);
-    }
-
     /// <summary>Sets paid_amount to the sum of each allotment's receipts and bal_amount to what is left; returns the rows changed.</summary>
     static int Recompute(string allotments, params object[] parameters)
     {
@@ -114,10 +109,10 @@ public partial class AllotUpdateBatch : System.Web.UI.Page
         int[] ledgers = CheckBoxListHelper.TickedKeys(chkl_studled);
         if (ledgers.Length == 0)
         {
-            Alert("Please select the header and ledger");
+            PageAlert.Show(this, "Please select the header and ledger");
             return;
         }
-        Alert(Updated(Recompute(SelectedAllotments, "@college", College, "@batch", Batch, "@ledgers", ledgers, "@admissions", Admissions)));
+        PageAlert.Show(this, Updated(Recompute(SelectedAllotments, "@college", College, "@batch", Batch, "@ledgers", ledgers, "@admissions", Admissions)));
     }
 
     protected void btnmccUpdate_Click(object sender, EventArgs e)
@@ -125,7 +120,7 @@ public partial class AllotUpdateBatch : System.Web.UI.Page
         int[] ledgers = CheckBoxListHelper.TickedKeys(chkl_studled);
         if (ledgers.Length == 0)
         {
-            Alert("Please select the header and ledger");
+            PageAlert.Show(this, "Please select the header and ledger");
             return;
         }
         object[] parameters = { "@college", College, "@batch", Batch, "@ledgers", ledgers, "@admissions", Admissions };
@@ -134,14 +129,14 @@ public partial class AllotUpdateBatch : System.Web.UI.Page
             + " WHERE t.app_no = k.app_no AND t.ledger_fk = k.ledger_fk AND t.fee_category = k.fee_category AND t.receipt_no = k.receipt_no"
             + " AND t.debit = k.debit AND t.credit = k.credit AND t.trans_pk > k.trans_pk"
             + " AND (t.app_no, t.ledger_fk) IN (SELECT a.app_no, a.ledger_fk FROM fee_allot a WHERE a.allot_pk IN (" + SelectedAllotments + "))", parameters);
-        Alert(deleted + " duplicate receipt lines deleted. " + Updated(Recompute(SelectedAllotments, parameters)));
+        PageAlert.Show(this, deleted + " duplicate receipt lines deleted. " + Updated(Recompute(SelectedAllotments, parameters)));
     }
 
     protected void btnupload_Click(object sender, EventArgs e)
     {
         if (!FileUpload1.HasFile || !Path.GetExtension(FileUpload1.FileName).Equals(".xlsx", StringComparison.OrdinalIgnoreCase))
         {
-            Alert("Please choose an Excel (.xlsx) file");
+            PageAlert.Show(this, "Please choose an Excel (.xlsx) file");
             return;
         }
         int[] ledgers = CheckBoxListHelper.TickedKeys(chkl_studled);
@@ -173,6 +168,6 @@ public partial class AllotUpdateBatch : System.Web.UI.Page
             lbllastrcpt.Text = receiptNo;
             receipts++;
         }
-        Alert(receipts + " receipts recorded" + (skipped > 0 ? ", " + skipped + " unknown admission numbers skipped" : ""));
+        PageAlert.Show(this, receipts + " receipts recorded" + (skipped > 0 ? ", " + skipped + " unknown admission numbers skipped" : ""));
     }
 }

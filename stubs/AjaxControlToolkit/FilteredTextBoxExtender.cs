@@ -29,8 +29,8 @@ namespace AjaxControlToolkit
             if ((FilterType & FilterTypes.LowercaseLetters) != 0) allowed += "/[a-z]/.test(c)||";
             if ((FilterType & FilterTypes.Custom) != 0) allowed += Quote(ValidChars) + ".indexOf(c)>=0||";
             return "(function(){var t=document.getElementById(" + Quote(ClientIdOf(TargetControlID)) + ");if(!t)return;"
-                + "t.onkeypress=function(e){var c=e.key;if(e.ctrlKey||e.altKey||c.length!==1)return true;"
-                + "if(" + Quote(InvalidChars) + ".indexOf(c)>=0||!(" + allowed + "false)){e.preventDefault();return false;}return true;};})();";
+                + "t.addEventListener('keypress',function(e){var c=e.key;if(e.ctrlKey||e.altKey||c.length!==1)return;"
+                + "if(" + Quote(InvalidChars) + ".indexOf(c)>=0||!(" + allowed + "false))e.preventDefault();});})();";
         }
     }
 }

@@ -113,6 +113,15 @@ namespace Finance.Tests
             return Regex.Matches(select, "<option[^>]*>([^<]*)</option>").Cast<Match>().Select(m => HttpUtility.HtmlDecode(m.Groups[1].Value)).ToList();
         }
 
+        /// <summary>The rows of the first table inside the element whose ID is given, each row's cells joined by '|'.</summary>
+        public List<string> Rows(string id)
+        {
+            string table = Regex.Match(Html, "id=\"[^\"]*_" + id + "\".*?(<table.*?</table>)", RegexOptions.Singleline).Groups[1].Value;
+            return Regex.Matches(table, "<tr>(.*?)</tr>", RegexOptions.Singleline).Cast<Match>()
+                .Select(r => string.Join("|", Regex.Matches(r.Groups[1].Value, "<t[hd][^>]*>(.*?)</t[hd]>").Cast<Match>().Select(c => HttpUtility.HtmlDecode(c.Groups[1].Value))))
+                .ToList();
+        }
+
         public string Value(string id)
         {
             return Fields[Name(id)];

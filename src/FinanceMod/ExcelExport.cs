@@ -1,0 +1,29 @@
+using System.Collections.Generic;
+using System.IO;
+using System.Web;
+using FarPoint.Web.Spread;
+using MiniExcelLibs;
+
+/// <summary>The pages' Excel export: a spread's report downloaded as an .xlsx file.</summary>
+public static class ExcelExport
+{
+    public static void Download(HttpResponse response, FpSpread spread, string reportName)
+    {
+        SheetView sheet = spread.Sheets[0];
+        List<Dictionary<string, object>> rows = new List<Dictionary<string, object>>();
+        for (int r = -1; r < sheet.RowCount; r++)
+        {
+            Dictionary<string, object> row = new Dictionary<string, object>();
+            for (int c = 0; c < sheet.ColumnCount; c++)
+                row["C" + c] = r < 0 ? sheet.ColumnHeader.Cells[0, c].Text : sheet.Cells[r, c].Text;
+            rows.Add(row);
+        }
+        MemoryStream file = new MemoryStream();
+        file.SaveAs(rows, false, excelType: ExcelType.XLSX);
+        response.Clear();
+        response.ContentType = "application/vnd.openxmlformats-officedocument.spreadsheetml.sheet";
+        response.AddHeader("Content-Disposition", "attachment; filename=\"" + reportName + ".xlsx\"");
+        response.BinaryWrite(file.ToArray());
+        response.End();
+    }
+}
