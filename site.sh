@@ -87,6 +87,7 @@ start)
     echo "The site runs at:"
     echo "  http://127.0.0.1:8080/FinanceMod/AllotUpdateBatch.aspx"
     echo "  http://127.0.0.1:8080/FinanceMod/FinanceTrialBalance.aspx"
+    echo "  http://127.0.0.1:8080/FinanceMod/FinanceUniversalReportMultiple.aspx"
     echo "Press Ctrl+C to stop."
     wait
     ;;

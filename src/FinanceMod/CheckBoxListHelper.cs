@@ -4,7 +4,7 @@ using System.Web.UI.WebControls;
 
 /// <summary>
 /// The pages' multi-select boxes: a read-only text box showing the choice, a select-all
-/// check box and a check-box list.
+/// check box and a check-box list. A page without the text box passes null for it and its label.
 /// </summary>
 public static class CheckBoxListHelper
 {
@@ -29,7 +29,8 @@ public static class CheckBoxListHelper
     public static void Changed(CheckBoxList list, CheckBox all, TextBox caption, string label)
     {
         List<ListItem> ticked = Ticked(list);
-        caption.Text = ticked.Count == 0 ? "--Select--" : ticked.Count == 1 ? ticked[0].Text : label + "(" + ticked.Count + ")";
+        if (caption != null)
+            caption.Text = ticked.Count == 0 ? "--Select--" : ticked.Count == 1 ? ticked[0].Text : label + "(" + ticked.Count + ")";
         all.Checked = list.Items.Count > 0 && ticked.Count == list.Items.Count;
     }
 
@@ -45,5 +46,10 @@ public static class CheckBoxListHelper
     public static int[] TickedKeys(CheckBoxList list)
     {
         return Ticked(list).ConvertAll(item => int.Parse(item.Value)).ToArray();
+    }
+
+    public static string[] TickedValues(CheckBoxList list)
+    {
+        return Ticked(list).ConvertAll(item => item.Value).ToArray();
     }
 }

@@ -160,13 +160,7 @@ public partial class FinanceTrialBalance : System.Web.UI.Page
 
     protected void btnExcel_Click(object sender, EventArgs e)
     {
-        if (txtexcelname.Text.Trim() == "")
-        {
-            lblvalidation1.Attributes["Style"] = "display: inline;";
-            return;
-        }
-        lblvalidation1.Attributes["Style"] = "display: none;";
-        ExcelExport.Download(Response, Fpspread1, txtexcelname.Text.Trim());
+        ExcelExport.Download(Response, Fpspread1, txtexcelname, lblvalidation1);
     }
 
     protected void btnprintmaster_Click(object sender, EventArgs e)

@@ -161,10 +161,16 @@ namespace Finance.Tests
         {
             string name = Name(id);
             bool button = Regex.IsMatch(Html, "<input type=\"submit\" name=\"" + Regex.Escape(name) + "\"");
+            bool image = Regex.IsMatch(Html, "<input type=\"image\" name=\"" + Regex.Escape(name) + "\"");
             var form = new MultipartFormDataContent();
             foreach (var field in Fields.Where(f => f.Key != "__EVENTTARGET"))
                 form.Add(new StringContent(field.Value), field.Key);
-            form.Add(new StringContent(button ? "" : name), "__EVENTTARGET");
+            form.Add(new StringContent(button || image ? "" : name), "__EVENTTARGET");
+            if (image)
+            {
+                form.Add(new StringContent("5"), name + ".x");
+                form.Add(new StringContent("5"), name + ".y");
+            }
             if (button)
                 form.Add(new StringContent(Attribute(Regex.Match(Html, "<input type=\"submit\" name=\"" + Regex.Escape(name) + "\"[^>]*>").Value, "value")), name);
             if (file != null)
