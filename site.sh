@@ -8,9 +8,9 @@ DB_USER=finance
 DB_PASSWORD=finance
 
 install() {
-    if ! command -v mono >/dev/null || ! command -v fastcgi-mono-server4 >/dev/null || ! command -v nginx >/dev/null; then
+    if ! command -v mono >/dev/null || ! command -v fastcgi-mono-server4 >/dev/null || ! command -v nginx >/dev/null || ! command -v curl >/dev/null; then
         apt-get update
-        DEBIAN_FRONTEND=noninteractive apt-get install -y mono-devel mono-fastcgi-server4 nginx-light
+        DEBIAN_FRONTEND=noninteractive apt-get install -y mono-devel mono-fastcgi-server4 nginx-light curl
     fi
     (cd "$ROOT" && npm install --no-audit --no-fund --silent)
     mkdir -p "$ROOT/src/Scripts"
