@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Data;
 using System.Globalization;
 using System.Linq;
@@ -109,18 +110,17 @@ public partial class FinanceTrialBalance : System.Web.UI.Page
 
     protected void btn_search_click(object sender, EventArgs e)
     {
+        ShowResult(false);
         DateTime from, to;
         if (!DateTime.TryParseExact(txt_fromdate.Text.Trim(), "dd/MM/yyyy", CultureInfo.InvariantCulture, DateTimeStyles.None, out from)
             || !DateTime.TryParseExact(txt_todate.Text.Trim(), "dd/MM/yyyy", CultureInfo.InvariantCulture, DateTimeStyles.None, out to) || from > to)
         {
-            ShowResult(false);
             PageAlert.Show(this, "Please enter From and To dates as dd/MM/yyyy, From not after To");
             return;
         }
         int[] ledgers = CheckBoxListHelper.TickedKeys(chkl_studled);
         if (ledgers.Length == 0)
         {
-            ShowResult(false);
             PageAlert.Show(this, "Please select the header and ledger");
             return;
         }
@@ -129,9 +129,9 @@ public partial class FinanceTrialBalance : System.Web.UI.Page
             + " WHERE NOT t.is_canceled AND t.trans_date BETWEEN @from AND @to AND t.ledger_fk = ANY(@ledgers) AND t.fin_year_fk = ANY(@years)"
             + " GROUP BY h.header_pk, h.header_name, l.ledger_pk, l.ledger_name ORDER BY h.header_pk, l.ledger_pk",
             "@from", from, "@to", to, "@ledgers", ledgers, "@years", CheckBoxListHelper.TickedKeys(chklsfyear));
-        if (table.Rows.Count == 0)
+        List<DataRow> rows = table.Rows.Cast<DataRow>().ToList();
+        if (rows.Count == 0)
         {
-            ShowResult(false);
             PageAlert.Show(this, "No records found");
             return;
         }
@@ -142,7 +142,7 @@ public partial class FinanceTrialBalance : System.Web.UI.Page
         for (int c = 0; c < columns.Length; c++)
             sheet.ColumnHeader.Cells[0, c].Text = columns[c];
         int serial = 0;
-        foreach (IGrouping<int, DataRow> header in table.Rows.Cast<DataRow>().GroupBy(r => (int)r["header_pk"]))
+        foreach (IGrouping<int, DataRow> header in rows.GroupBy(r => (int)r["header_pk"]))
         {
             string name = (string)header.First()["header_name"];
             if (rblType.SelectedIndex == 0)
@@ -154,7 +154,7 @@ public partial class FinanceTrialBalance : System.Web.UI.Page
             foreach (DataRow ledger in header)
                 AddRow(sheet, (++serial).ToString(), (string)ledger["ledger_name"], (decimal)ledger["debit"], (decimal)ledger["credit"], false);
         }
-        AddRow(sheet, "", "Total", table.Rows.Cast<DataRow>().Sum(r => (decimal)r["debit"]), table.Rows.Cast<DataRow>().Sum(r => (decimal)r["credit"]), true);
+        AddRow(sheet, "", "Total", rows.Sum(r => (decimal)r["debit"]), rows.Sum(r => (decimal)r["credit"]), true);
         ShowResult(true);
     }
 

@@ -416,7 +416,6 @@ public partial class FinanceUniversalReportMultiple : System.Web.UI.Page
         public string[] Values;
         public int Students = 1;
         public readonly Dictionary<string, decimal[]> Amounts = new Dictionary<string, decimal[]>();
-        public readonly decimal[] Totals = new decimal[4];
         public readonly SortedSet<int> PayModes = new SortedSet<int>();
 
         public void Add(string group, decimal[] amounts)
@@ -424,10 +423,13 @@ public partial class FinanceUniversalReportMultiple : System.Web.UI.Page
             if (!Amounts.ContainsKey(group))
                 Amounts[group] = new decimal[4];
             for (int i = 0; i < 4; i++)
-            {
                 Amounts[group][i] += amounts[i];
-                Totals[i] += amounts[i];
-            }
+        }
+
+        /// <summary>The sum over the fee groups of one fee column (0 Allot, 1 Concession, 2 Paid, 3 Balance).</summary>
+        public decimal Total(int fee)
+        {
+            return Amounts.Values.Sum(amounts => amounts[fee]);
         }
     }
 
@@ -521,7 +523,7 @@ public partial class FinanceUniversalReportMultiple : System.Web.UI.Page
             decimal from, to;
             int total = new[] { 0, 2, 3 }[ddlRange.SelectedIndex];
             bool hasFrom = decimal.TryParse(txtFromRange.Text, out from), hasTo = decimal.TryParse(txtToRange.Text, out to);
-            lines = lines.Where(line => (!hasFrom || line.Totals[total] >= from) && (!hasTo || line.Totals[total] <= to)).ToList();
+            lines = lines.Where(line => (!hasFrom || line.Total(total) >= from) && (!hasTo || line.Total(total) <= to)).ToList();
         }
         if (!detailed)
             lines = lines.GroupBy(line => string.Join("\u0001", line.Values)).Select(same =>
@@ -566,9 +568,9 @@ public partial class FinanceUniversalReportMultiple : System.Web.UI.Page
             if (payModes)
                 cell.Add(string.Join(", ", line.PayModes.Select(mode => PayModes[mode - 1])));
             if (cbtotPaid.Checked)
-                cell.Add(line.Totals[2]);
+                cell.Add(line.Total(2));
             if (cbtotBal.Checked)
-                cell.Add(line.Totals[3]);
+                cell.Add(line.Total(3));
             cells.Add(cell.ToArray());
         }
         object[] totals = new object[headers.Count];
