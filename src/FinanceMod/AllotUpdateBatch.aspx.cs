@@ -140,7 +140,12 @@ public partial class AllotUpdateBatch : System.Web.UI.Page
             return;
         }
         int[] ledgers = CheckBoxListHelper.TickedKeys(chkl_studled);
-        int receipts = 0, skipped = 0;
+        if (ledgers.Length == 0)
+        {
+            PageAlert.Show(this, "Please select the header and ledger");
+            return;
+        }
+        int receipts = 0, skipped = 0, undated = 0;
         foreach (IDictionary<string, object> row in FileUpload1.FileContent.Query(true, excelType: ExcelType.XLSX).Cast<object>())
         {
             object appNo = DataAccess.Scalar("SELECT app_no FROM student WHERE admission_no = @admission AND college_code = @college",
@@ -155,7 +160,14 @@ public partial class AllotUpdateBatch : System.Web.UI.Page
             if (allotments.Rows.Count == 0)
                 continue;
             object date = row["Date"];
-            DateTime paidOn = date is DateTime ? (DateTime)date : DateTime.ParseExact(Convert.ToString(date).Trim(), "dd/MM/yyyy", CultureInfo.InvariantCulture);
+            DateTime paidOn;
+            if (date is DateTime)
+                paidOn = (DateTime)date;
+            else if (!DateTime.TryParseExact(Convert.ToString(date).Trim(), "dd/MM/yyyy", CultureInfo.InvariantCulture, DateTimeStyles.None, out paidOn))
+            {
+                undated++;
+                continue;
+            }
             string receiptNo = (string)DataAccess.Scalar("UPDATE receipt_setting SET last_receipt_no = last_receipt_no + 1"
                 + " WHERE college_code = @college RETURNING receipt_acr || last_receipt_no", "@college", College);
             foreach (DataRow allot in allotments.Rows)
@@ -168,6 +180,7 @@ public partial class AllotUpdateBatch : System.Web.UI.Page
             lbllastrcpt.Text = receiptNo;
             receipts++;
         }
-        PageAlert.Show(this, receipts + " receipts recorded" + (skipped > 0 ? ", " + skipped + " unknown admission numbers skipped" : ""));
+        PageAlert.Show(this, receipts + " receipts recorded" + (skipped > 0 ? ", " + skipped + " unknown admission numbers skipped" : "")
+            + (undated > 0 ? ", " + undated + " rows without a dd/MM/yyyy date skipped" : ""));
     }
 }

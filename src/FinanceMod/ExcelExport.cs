@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Web;
@@ -32,7 +33,8 @@ public static class ExcelExport
         file.SaveAs(rows, false, excelType: ExcelType.XLSX);
         response.Clear();
         response.ContentType = "application/vnd.openxmlformats-officedocument.spreadsheetml.sheet";
-        response.AddHeader("Content-Disposition", "attachment; filename=\"" + reportName + ".xlsx\"");
+        response.AddHeader("Content-Disposition", "attachment; filename=\"" + reportName.Replace("\\", "\\\\").Replace("\"", "\\\"")
+            + ".xlsx\"; filename*=UTF-8''" + Uri.EscapeDataString(reportName) + ".xlsx");
         response.BinaryWrite(file.ToArray());
         response.End();
     }

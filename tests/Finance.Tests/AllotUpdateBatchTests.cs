@@ -138,7 +138,7 @@ namespace Finance.Tests
         }
 
         [Fact]
-        public void Upload_records_a_receipt_per_student_and_skips_unknown_admission_numbers()
+        public void Upload_records_a_receipt_per_student_and_skips_unknown_admission_numbers_and_rows_without_a_date()
         {
             Page page = Open();
             page.Tick("chkl_studled", "Bus Fee", false);
@@ -147,15 +147,17 @@ namespace Finance.Tests
             stream.SaveAs(new[]
             {
                 new { AdmissionNo = "N1", Date = "15/06/2026", Reference = "UTR1" },
+                new { AdmissionNo = "N2", Date = "2026-06-15", Reference = "UTR2" },
                 new { AdmissionNo = "X9", Date = "15/06/2026", Reference = "" },
             }.Select(r => new System.Collections.Generic.Dictionary<string, object> { ["Admission No"] = r.AdmissionNo, ["Date"] = r.Date, ["Reference"] = r.Reference }));
             page.Attach("FileUpload1", "receipts.xlsx", stream.ToArray());
             page.Post("btnupload");
-            Assert.Equal("1 receipts recorded, 1 unknown admission numbers skipped", page.Alert);
+            Assert.Equal("1 receipts recorded, 1 unknown admission numbers skipped, 1 rows without a dd/MM/yyyy date skipped", page.Alert);
             Assert.Equal("NC11|2026-06-15|550.00|5|UTR1", Db.Scalar(
                 "SELECT receipt_no || '|' || trans_date || '|' || debit || '|' || pay_mode || '|' || cheque_dd_no FROM fin_transaction WHERE app_no = 1 AND receipt_no LIKE 'NC1_'"));
             Assert.Equal("900.00/0.00", Allot(1));
             Assert.Equal("0.00/500.00", Allot(2));
+            Assert.Equal("0.00/1000.00", Allot(3));
             Assert.Equal(11, Db.Scalar("SELECT last_receipt_no FROM receipt_setting"));
         }
 
