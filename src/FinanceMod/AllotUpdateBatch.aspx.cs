@@ -62,6 +62,15 @@ public partial class AllotUpdateBatch : System.Web.UI.Page
         get { return txtroll.Text.Split(',').Select(a => a.Trim()).Where(a => a != "").ToArray(); }
     }
 
+    /// <summary>The ticked ledgers; when none is ticked, alerts that header and ledger must be selected.</summary>
+    int[] TickedLedgers()
+    {
+        int[] ledgers = CheckBoxListHelper.TickedKeys(chkl_studled);
+        if (ledgers.Length == 0)
+            PageAlert.Show(this, "Please select the header and ledger");
+        return ledgers;
+    }
+
     /// <summary>Sets paid_amount to the sum of each allotment's receipts and bal_amount to what is left; returns the rows changed.</summary>
     static int Recompute(string allotments, params object[] parameters)
     {
@@ -106,23 +115,17 @@ public partial class AllotUpdateBatch : System.Web.UI.Page
 
     protected void btnDel_Click(object sender, EventArgs e)
     {
-        int[] ledgers = CheckBoxListHelper.TickedKeys(chkl_studled);
+        int[] ledgers = TickedLedgers();
         if (ledgers.Length == 0)
-        {
-            PageAlert.Show(this, "Please select the header and ledger");
             return;
-        }
         PageAlert.Show(this, Updated(Recompute(SelectedAllotments, "@college", College, "@batch", Batch, "@ledgers", ledgers, "@admissions", Admissions)));
     }
 
     protected void btnmccUpdate_Click(object sender, EventArgs e)
     {
-        int[] ledgers = CheckBoxListHelper.TickedKeys(chkl_studled);
+        int[] ledgers = TickedLedgers();
         if (ledgers.Length == 0)
-        {
-            PageAlert.Show(this, "Please select the header and ledger");
             return;
-        }
         object[] parameters = { "@college", College, "@batch", Batch, "@ledgers", ledgers, "@admissions", Admissions };
         // Receipt lines entered twice: the same student, ledger, fee category, receipt number and amount; the first of each set stays.
         int deleted = DataAccess.Execute("DELETE FROM fin_transaction t USING fin_transaction k"
@@ -139,12 +142,9 @@ public partial class AllotUpdateBatch : System.Web.UI.Page
             PageAlert.Show(this, "Please choose an Excel (.xlsx) file");
             return;
         }
-        int[] ledgers = CheckBoxListHelper.TickedKeys(chkl_studled);
+        int[] ledgers = TickedLedgers();
         if (ledgers.Length == 0)
-        {
-            PageAlert.Show(this, "Please select the header and ledger");
             return;
-        }
         int receipts = 0, skipped = 0, undated = 0;
         foreach (IDictionary<string, object> row in FileUpload1.FileContent.Query(true, excelType: ExcelType.XLSX).Cast<object>())
         {
